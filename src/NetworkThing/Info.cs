@@ -7,14 +7,14 @@ namespace NetworkThing
     /// </summary>
     public class Info
     {
-        /// <summary>Return the location for the context xml</summary>
+        /// <summary>Return the location for the content xml</summary>
         /// <returns>Current value</returns>
         public static string getXmlFile()
         {
             return Resources.XmlFile;
         }
 
-        /// <summary>Return the location for the context xml from a url</summary>
+        /// <summary>Return the location for the content xml from a url</summary>
         /// <returns>Current value</returns>
         public static string getXmlFileFromUrl()
         {
